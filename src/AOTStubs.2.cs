@@ -17,8 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// What matters is what each body refers to, and every body follows one of three patterns on
 	/// UnityEngine.Object: the bool conversion, ==, or !=.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// This stub keeps UnityEngine.Object's bool conversion and the one-input invoker

@@ -15,8 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// built. Removing a stub can break a graph only in a player build, because the editor compiles
     /// code as it runs and never needs these anchors.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// This stub keeps the bool conversion of UnityEngine.Object and the one-operand static

@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// longer count as referenced and could be removed with it.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 	#region Assemblies
 		/// <summary>

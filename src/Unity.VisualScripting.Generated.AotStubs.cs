@@ -5,8 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// invoker or accessor generic types so the ahead-of-time compiler and the managed code
     /// stripper keep them for graphs that reach them through reflection.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The Preserve attribute on every method stops the stripper from removing the stub itself,
