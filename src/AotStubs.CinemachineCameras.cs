@@ -201,7 +201,7 @@ public partial class AotStubs
     }
     /// <summary>
     /// This bool conversion stub carries the track name. Its body is the same as the other bool
-    /// stubs, apart from local names.
+    /// stubs.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
     public static void CinemachineTrack_op_Implicit()

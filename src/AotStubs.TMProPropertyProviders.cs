@@ -43,15 +43,15 @@ namespace Unity.VisualScripting.Generated.Aot
 			// appear in the code, which an ahead-of-time build needs before it can compile it. The
 			// MethodInfo passed is null, so the instance wraps no real method. It exists only so
 			// that the type and its members are referenced.
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			// This typed call refers to Invoke with the instantiation's own argument type. The
 			// first argument is the target, and it is null here.
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			invoker.Invoke(null, variable);
 
 			// This call passes only the target, a second call shape next to the typed call above.
 			// Whichever Invoke member it binds to is therefore referenced for this instantiation
 			// too. Dropping either call leaves its path unreferenced.
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This stub keeps UnityEngine.Object's == operator along with the two-input invoker
@@ -62,13 +62,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Both locals are null. Only their declared type counts, since it selects the
 			// overloaded == at compile time.
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality2 = default(UnityEngine.Object);
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// UnityEngine.Object overloads ==, so comparing two locals typed as UnityEngine.Object
 			// binds to that operator, not to reference equality. Both operands must keep that
 			// static type. Typed as object, the compiler would choose reference comparison and the
 			// operator would drop out of this body.
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality2)
+			if (arg0 == arg1)
 			{
 
 			}
@@ -76,14 +76,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// shape of the == and != operators. Different type arguments make a separate generic
 			// instantiation, so the one-input form in the conversion stubs does not cover this
 			// one.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			// Passing the two typed locals refers to the typed Invoke path for the two-input
 			// instantiation. The target is null as in every call here.
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Equality2);
+			invoker.Invoke(null, arg0, arg1);
 
 			// This is the target-only call again, so both Invoke call shapes are referenced for
 			// the two-input instantiation.
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This stub keeps UnityEngine.Object's != operator. Its invoker uses the same type
@@ -92,24 +92,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality2 = default(UnityEngine.Object);
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// != is a separate operator method on UnityEngine.Object, so it needs its own
 			// reference even though == is kept by the stub above.
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality2)
+			if (arg0 != arg1)
 			{
 
 			}
 			// This is the same instantiation as in the equality stub, repeated so the stub stands
 			// on its own.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			// This is the typed call for the inequality stub. The operands are the same null
 			// UnityEngine.Object locals used in the != test.
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Inequality2);
+			invoker.Invoke(null, arg0, arg1);
 
 			// This is the target-only call, so both Invoke call shapes appear in the inequality
 			// stub too.
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This follows the conversion pattern: the bool operator on a null UnityEngine.Object plus
@@ -123,10 +123,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This follows the equality pattern. Both operands must stay typed as UnityEngine.Object
@@ -135,16 +135,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This follows the inequality pattern, keeping != and the two-input invoker.
@@ -152,16 +152,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the dropdown-event stub. Its body is identical to the
@@ -175,10 +175,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the dropdown-event stub, with the same two-input
@@ -187,16 +187,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the dropdown-event stub.
@@ -204,20 +204,19 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_DropdownEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
-		/// This is the conversion pattern for the option-list stub. Only the local's name differs
-		/// from the other conversion stubs.
+		/// This is the conversion pattern for the option-list stub.
 		/// </summary>
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Implicit()
@@ -227,13 +226,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			// The number in the local's name differs from the one in the other conversion stubs.
-			// It is only a name scoped to this method, and the instantiation is still
-			// <UnityEngine.Object, bool>.
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker30 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker30 = invoker30.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker30b = invoker30.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the option-list stub. The operands keep the
@@ -242,18 +238,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			// The local's name differs from the other equality stubs, but the instantiation and
-			// call shapes are the same two-input form.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker14 = invoker14.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Equality2);
+			// The instantiation and call shapes are the same two-input form as in the other
+			// equality stubs.
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker14b = invoker14.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the option-list stub.
@@ -261,18 +257,17 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			// The local's name differs here as well. The type arguments still match every other
-			// inequality stub.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker15 = invoker15.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Dropdown_OptionDataList_op_Inequality2);
+			// The type arguments match every other inequality stub.
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker15b = invoker15.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern. The if with an empty block exists only to reference the
@@ -286,10 +281,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern. The two null operands are never inspected; they only fix
@@ -298,16 +293,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern, a separate operator reference from ==.
@@ -315,16 +310,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_FontWeightPair_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern, with the typed and target-only Invoke calls both kept.
@@ -337,10 +332,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern, with the two-input invoker and both Invoke call shapes.
@@ -348,16 +343,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern, using the same invoker type arguments as the equality
@@ -366,16 +361,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_GlyphPairAdjustmentRecord_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the first of the input-field event stubs. These stubs
@@ -388,10 +383,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			if (variable)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the change-event stub.
@@ -399,15 +394,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the change-event stub.
@@ -415,15 +410,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_OnChangeEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the selection-event stub.
@@ -435,10 +430,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			if (variable)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the selection-event stub. == binds to
@@ -447,15 +442,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the selection-event stub.
@@ -463,15 +458,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SelectionEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the submit-event stub.
@@ -483,10 +478,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			if (variable)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the submit-event stub.
@@ -494,15 +489,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the submit-event stub.
@@ -510,15 +505,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_SubmitEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the text-selection stub.
@@ -530,10 +525,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			if (variable)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the text-selection stub.
@@ -541,15 +536,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the text-selection stub.
@@ -557,15 +552,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TextSelectionEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the keyboard-event stub.
@@ -577,10 +572,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			if (variable)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the keyboard-event stub.
@@ -588,15 +583,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the keyboard-event stub.
@@ -604,15 +599,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_InputField_TouchScreenKeyboardEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the sprite-character stub. The null local is only
@@ -626,10 +621,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the sprite-character stub.
@@ -637,16 +632,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the sprite-character stub.
@@ -654,16 +649,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteCharacter_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the sprite-glyph stub.
@@ -676,10 +671,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the sprite-glyph stub.
@@ -687,16 +682,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the sprite-glyph stub.
@@ -704,16 +699,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_SpriteGlyph_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the style stub.
@@ -726,10 +721,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the style stub.
@@ -737,16 +732,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the style stub.
@@ -754,16 +749,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Style_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the vertical-alignment stub. Like every stub here, it
@@ -777,10 +772,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the vertical-alignment stub.
@@ -788,16 +783,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the vertical-alignment stub.
@@ -805,16 +800,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_VerticalAlignmentOptions_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the trigger-event stub, the first stub named after an
@@ -828,10 +823,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the trigger-event stub.
@@ -839,16 +834,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the trigger-event stub.
@@ -856,16 +851,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_EventSystems_EventTrigger_TriggerEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the UnityEvent stub.
@@ -878,10 +873,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the UnityEvent stub.
@@ -889,16 +884,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the inequality pattern for the UnityEvent stub.
@@ -906,16 +901,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality1 != object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 != arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker17 = invoker17.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEvent_op_Inequality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker17b = invoker17.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the conversion pattern for the UnityEventBase stub.
@@ -928,10 +923,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, bool> invoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker32 = invoker32.Invoke(null, variable);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, variable);
 
-			var returnInvoker32b = invoker32.Invoke(null);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// This is the equality pattern for the UnityEventBase stub, the last method in the class.
@@ -939,16 +934,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality()
 		{
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality1 = default(UnityEngine.Object);
-			UnityEngine.Object object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality2 = default(UnityEngine.Object);
-			if (object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality1 == object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality2)
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			if (arg0 == arg1)
 			{
 
 			}
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			var returnInvoker16 = invoker16.Invoke(null, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality1, object_Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_UnityEngine_Events_UnityEventBase_op_Equality2);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, arg0, arg1);
 
-			var returnInvoker16b = invoker16.Invoke(null);
+			invoker.Invoke(null);
 		}
 	}
 }
