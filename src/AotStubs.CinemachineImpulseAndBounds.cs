@@ -30,8 +30,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// follow reference both call shapes: one with a target and two arguments, and one with
 			// only a target.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -46,8 +46,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// With both operands null, Unity's != yields false, the inverse of the equality stub.
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		/// <summary>
@@ -65,8 +65,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the one-argument instantiation StaticFunctionInvoker<Object, bool>. It is a
 			// separate generic type from the two-argument one, so it needs its own reference.
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -80,8 +80,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -91,8 +91,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -106,8 +106,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -117,8 +117,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -128,8 +128,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -138,8 +138,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -149,8 +149,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -160,8 +160,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -170,8 +170,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -181,8 +181,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -192,8 +192,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -202,8 +202,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -213,8 +213,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -224,8 +224,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -234,8 +234,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -245,8 +245,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -256,8 +256,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -266,8 +266,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -277,8 +277,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -288,8 +288,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -298,8 +298,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -309,8 +309,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -320,8 +320,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -330,8 +330,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -341,8 +341,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -352,8 +352,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -362,8 +362,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -373,8 +373,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -384,8 +384,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -394,8 +394,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -405,8 +405,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -416,8 +416,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -426,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -437,8 +437,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -448,8 +448,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -458,8 +458,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -469,8 +469,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -480,8 +480,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -494,8 +494,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -505,8 +505,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -516,8 +516,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -526,8 +526,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, exists);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -537,8 +537,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -548,8 +548,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase)staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase)staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -562,8 +562,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			 StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase) staticInvoker).Invoke(null, exists);
-			((InvokerBase) staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -573,8 +573,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase) staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase) staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase) staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase) staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -594,8 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object exists = default;
 			bool _ret = (bool)exists;
 			 StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			((InvokerBase) staticInvoker).Invoke(null, exists);
-			((InvokerBase) staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, exists);
+			staticInvoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -605,8 +605,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs == rhs;
 			 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase) staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase) staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -616,8 +616,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object rhs = default;
 			bool _ret = lhs != rhs;
 			 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			((InvokerBase) staticInvoker).Invoke(null, lhs, rhs);
-			((InvokerBase) staticInvoker).Invoke(null);
+			staticInvoker.Invoke(null, lhs, rhs);
+			staticInvoker.Invoke(null);
 		}
 
 		/// <summary>

@@ -24,8 +24,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // generic type to be compiled ahead of time; the type arguments must match the
             // member's signature, here camera, vector argument and vector result.
             var invoker = new InstanceFunctionInvoker<UnityEngine.Camera, UnityEngine.Vector3, UnityEngine.Vector3>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -38,18 +38,14 @@ namespace Unity.VisualScripting.Generated.Aot
             new UnityEngine.Vector2(default, default);
         }
 
-        /// <summary>
-        /// The invoker is cast to its base type before Invoke so the overloads declared there are
-        /// referenced as well.
-        /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_AudioSource_Play()
         {
             UnityEngine.AudioSource instance = default;
             instance.Play();
             var invoker = new InstanceActionInvoker<UnityEngine.AudioSource>(null);
-            ((InvokerBase)invoker).Invoke(null);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -59,8 +55,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg0 = default;
             instance.SetActive(arg0);
             var invoker = new InstanceActionInvoker<UnityEngine.GameObject, bool>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -74,8 +70,8 @@ namespace Unity.VisualScripting.Generated.Aot
             float arg1 = default;
             UnityEngine.Random.Range(arg0, arg1);
             var invoker = new StaticFunctionInvoker<float, float, float>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -122,8 +118,8 @@ namespace Unity.VisualScripting.Generated.Aot
             string arg0 = default;
             instance.SetTrigger(arg0);
             var invoker = new InstanceActionInvoker<UnityEngine.Animator, string>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -175,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.AudioSource instance = default;
             instance.Stop();
             var invoker = new InstanceActionInvoker<UnityEngine.AudioSource>(null);
-            ((InvokerBase)invoker).Invoke(null);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -188,8 +184,8 @@ namespace Unity.VisualScripting.Generated.Aot
             float arg2 = default;
             instance.Rotate(arg0, arg1, arg2);
             var invoker = new InstanceActionInvoker<UnityEngine.Transform, float, float, float>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0, arg1, arg2);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0, arg1, arg2);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -209,8 +205,8 @@ namespace Unity.VisualScripting.Generated.Aot
             string arg0 = default;
             UnityEngine.Application.OpenURL(arg0);
             var invoker = new StaticActionInvoker<string>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -255,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Application.Quit();
             var invoker = new StaticActionInvoker(null);
-            ((InvokerBase)invoker).Invoke(null);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -269,8 +265,8 @@ namespace Unity.VisualScripting.Generated.Aot
             string arg0 = default;
             UnityEngine.SceneManagement.SceneManager.LoadScene(arg0);
             var invoker = new StaticActionInvoker<string>(null);
-            ((InvokerBase)invoker).Invoke(null, arg0);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -300,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
             Cinemachine.CinemachineImpulseSource instance = default;
             instance.GenerateImpulse();
             var invoker = new InstanceActionInvoker<Cinemachine.CinemachineImpulseSource>(null);
-            ((InvokerBase)invoker).Invoke(null);
-            ((InvokerBase)invoker).Invoke(null);
+            invoker.Invoke(null);
+            invoker.Invoke(null);
         }
     }
 }
